@@ -106,7 +106,7 @@ namespace VoMPR
                     buffer = lstB.ToArray();
 
                     int ReadByte = sw.Read(buffer, 0, buffer.Length);
-                    result = System.Text.Encoding.Default.GetString(buffer);
+                    result = System.Text.Encoding.UTF8.GetString(buffer);
                 }
             }
             return result;

@@ -11,7 +11,6 @@ namespace VoMPR
         BusinessLogicLayer.BLL ObjBll = new BusinessLogicLayer.BLL();
         public int _SelectedRowIndex = 0;
         DataAccessLayer.DAL objDll = new DataAccessLayer.DAL();
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Empty strings until assigned from outside; this constructor loads no codes.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using VoMPR.App_Data;
 
 namespace VoMPR
 {

@@ -1,6 +1,5 @@
 namespace VoMPR
 {
-    using RMG;
     using System;
     using System.Drawing;
     using System.Text;

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace VoMPR
+{
+    public class frmProgressBar : Form
+    {
+    }
+}
