@@ -12,6 +12,9 @@ namespace VoMPR.Tests
     /// </summary>
     sealed class Ui : IDisposable
     {
+        // Two timers: a timer does not tick again while its own handler runs, and a step's handler
+        // may wait in a message box.
+        readonly Timer boxes = new Timer { Interval = 50 };
         readonly Timer timer = new Timer { Interval = 50 };
         readonly Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
         public readonly List<string> Messages = new List<string>();
@@ -21,6 +24,8 @@ namespace VoMPR.Tests
 
         public Ui()
         {
+            boxes.Tick += AnswerBox;
+            boxes.Start();
             timer.Tick += Tick;
             timer.Start();
         }
@@ -31,20 +36,22 @@ namespace VoMPR.Tests
             return this;
         }
 
-        void Tick(object sender, EventArgs e)
+        void AnswerBox(object sender, EventArgs e)
         {
-            Form[] open = Application.OpenForms.Cast<Form>().ToArray();
-            Form box = open.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box != null)
             {
                 Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                 box.DialogResult = Answer;
                 box.Close();
-                return;
             }
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
             if (busy || steps.Count == 0)
                 return;
-            Form target = open.FirstOrDefault(f => f.GetType() == steps.Peek().Key && f.Visible);
+            Form target = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == steps.Peek().Key && f.Visible);
             if (target == null)
                 return;
             busy = true;
@@ -62,7 +69,7 @@ namespace VoMPR.Tests
 
         public void Dispose()
         {
-            timer.Stop();
+            boxes.Dispose();
             timer.Dispose();
             if (failure != null)
                 throw new Exception("A screen step failed", failure);
