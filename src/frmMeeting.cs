@@ -261,6 +261,14 @@ namespace VoMPR
             return grdMeeting.CurrentRow;
         }
 
+        /// <summary>
+        /// The SHG's row in _TempLoanAmountDetailsDt, which follows the grid's data whatever its sort.
+        /// </summary>
+        private int SelectedRowIndex(DataGridViewRow group)
+        {
+            return ((DataTable)grdMeeting.DataSource).Rows.IndexOf(((DataRowView)group.DataBoundItem).Row);
+        }
+
         private void btnLoanDisbursment_Click(object sender, EventArgs e)
         {
             DataGridViewRow group = SelectedGroup();
@@ -271,7 +279,7 @@ namespace VoMPR
             disbursment._VOCode = _VOCode;
             disbursment._GroupCode = group.Cells["GroupCode"].Value.ToString();
             disbursment._MeetingNo = txtMeetingNo.Text;
-            disbursment._SelectedRowIndex = group.Index;
+            disbursment._SelectedRowIndex = SelectedRowIndex(group);
             disbursment.txtSelectedGroupName.Text = group.Cells["Group_Name"].Value.ToString();
             disbursment.ShowDialog();
         }
@@ -286,7 +294,7 @@ namespace VoMPR
             repayment.VOCode = _VOCode;
             repayment.GroupCode = group.Cells["GroupCode"].Value.ToString();
             repayment.MeetingNo = txtMeetingNo.Text;
-            repayment._SelectedRowIndex = group.Index;
+            repayment._SelectedRowIndex = SelectedRowIndex(group);
             repayment.meetingdate = dtpMeetingDate.Value.Date;
             repayment.txtVOName.Text = _VOName;
             repayment.txtGroupName.Text = group.Cells["Group_Name"].Value.ToString();
