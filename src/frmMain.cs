@@ -25,7 +25,8 @@ namespace VoMPR
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            new ImportDataFromOnlineMIS().ShowDialog();
+            using (ImportDataFromOnlineMIS import = new ImportDataFromOnlineMIS())
+                import.ShowDialog();
             BindGrid();
         }
 
@@ -36,10 +37,12 @@ namespace VoMPR
                 MessageBox.Show("Please, select a VO", " Required ", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            frmMeeting meeting = new frmMeeting();
-            meeting._VOCode = grdVO.CurrentRow.Cells["VOCode"].Value.ToString();
-            meeting._VOName = grdVO.CurrentRow.Cells["VOName"].Value.ToString();
-            meeting.ShowDialog();
+            using (frmMeeting meeting = new frmMeeting())
+            {
+                meeting._VOCode = grdVO.CurrentRow.Cells["VOCode"].Value.ToString();
+                meeting._VOName = grdVO.CurrentRow.Cells["VOName"].Value.ToString();
+                meeting.ShowDialog();
+            }
             BindGrid();
         }
 

@@ -274,14 +274,16 @@ namespace VoMPR
             DataGridViewRow group = SelectedGroup();
             if (group == null)
                 return;
-            frmLoanDisbursment disbursment = new frmLoanDisbursment();
-            disbursment._frmMeetingObj = this;
-            disbursment._VOCode = _VOCode;
-            disbursment._GroupCode = group.Cells["GroupCode"].Value.ToString();
-            disbursment._MeetingNo = txtMeetingNo.Text;
-            disbursment._SelectedRowIndex = SelectedRowIndex(group);
-            disbursment.txtSelectedGroupName.Text = group.Cells["Group_Name"].Value.ToString();
-            disbursment.ShowDialog();
+            using (frmLoanDisbursment disbursment = new frmLoanDisbursment())
+            {
+                disbursment._frmMeetingObj = this;
+                disbursment._VOCode = _VOCode;
+                disbursment._GroupCode = group.Cells["GroupCode"].Value.ToString();
+                disbursment._MeetingNo = txtMeetingNo.Text;
+                disbursment._SelectedRowIndex = SelectedRowIndex(group);
+                disbursment.txtSelectedGroupName.Text = group.Cells["Group_Name"].Value.ToString();
+                disbursment.ShowDialog();
+            }
         }
 
         private void btnLoanRepayment_Click(object sender, EventArgs e)
@@ -289,16 +291,18 @@ namespace VoMPR
             DataGridViewRow group = SelectedGroup();
             if (group == null)
                 return;
-            frmLoanRepayment repayment = new frmLoanRepayment();
-            repayment.objfrmMeeting = this;
-            repayment.VOCode = _VOCode;
-            repayment.GroupCode = group.Cells["GroupCode"].Value.ToString();
-            repayment.MeetingNo = txtMeetingNo.Text;
-            repayment._SelectedRowIndex = SelectedRowIndex(group);
-            repayment.meetingdate = dtpMeetingDate.Value.Date;
-            repayment.txtVOName.Text = _VOName;
-            repayment.txtGroupName.Text = group.Cells["Group_Name"].Value.ToString();
-            repayment.ShowDialog();
+            using (frmLoanRepayment repayment = new frmLoanRepayment())
+            {
+                repayment.objfrmMeeting = this;
+                repayment.VOCode = _VOCode;
+                repayment.GroupCode = group.Cells["GroupCode"].Value.ToString();
+                repayment.MeetingNo = txtMeetingNo.Text;
+                repayment._SelectedRowIndex = SelectedRowIndex(group);
+                repayment.meetingdate = dtpMeetingDate.Value.Date;
+                repayment.txtVOName.Text = _VOName;
+                repayment.txtGroupName.Text = group.Cells["Group_Name"].Value.ToString();
+                repayment.ShowDialog();
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -25,7 +25,8 @@ namespace VoMPR.Master
             if (dt.Rows.Count > 0)
             {
                 Hide();
-                new frmMain().ShowDialog();
+                using (frmMain main = new frmMain())
+                    main.ShowDialog();
                 Close();
             }
             else

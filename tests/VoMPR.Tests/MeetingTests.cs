@@ -147,12 +147,21 @@ namespace VoMPR.Tests
         {
             frmMeeting meeting = LoanRepaidInPart();
             string balance = null, demand = null;
+            frmLoanRepayment shown = null;
             Ui refused = Repay(meeting, "800", screen =>
             {
+                shown = screen;
                 balance = Ui.Get<TextBox>(screen, "txtLoan1Balance").Text;
                 demand = Ui.Get<TextBox>(screen, "txtLoan1DemandAmount").Text;
             });
+            // Under Mono the message box is owned by the screen; finalizing an undisposed screen ends the process.
+            for (int i = 0; i < 2; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
 
+            Assert.True(shown.IsDisposed);
             Assert.Equal(new[] { "700", "400" }, new[] { balance, demand });
             Assert.StartsWith("1 Loan Demand or Repayment amount can not more than Balance", refused.Messages[0]);
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOLoanRepaymentDetail WHERE MeetingNo=3"));
