@@ -47,12 +47,18 @@ namespace VoMPR
                 con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter(InputQuery, con);
             DataTable dt = new DataTable();
-            da.Fill(dt);
+            try
+            {
+                da.Fill(dt);
+            }
+            finally
+            {
+                con.Close();
+            }
 
             // Callers branch on TableName alone, so this label, not the query text, decides which
             // upsert block handles the rows.
             dt.TableName = _TableName;
-            con.Close();
 
             return dt;
         }
@@ -1416,25 +1422,24 @@ namespace VoMPR
                     #endregion tblVOPaymentAmountDetail
 
                     #region tblVOProcurementAmountDetail
-                    // The key is only VOCode and MeetingNo, not the item. Several procurement
-                    // items for one meeting in the source collapse into one target row: the first
-                    // is inserted and each later one overwrites it. With three items, the row ends
-                    // up holding the third item's header, amount and order.
+                    // The key is VOCode, MeetingNo and the item's header, so each procurement
+                    // item of a meeting keeps a row of its own.
                     if (dtTransaction.TableName == "tblVOProcurementAmountDetail")
                     {
                         foreach (DataRow dr in dtTransaction.Rows)
                         {
                             AccessCommand = new OleDbCommand("Select * from tblVOProcurementAmountDetail Where VOCode=@VOCode AND " +
-                                " MeetingNo=@MeetingNo ", con, AccessTransaction);
+                                " MeetingNo=@MeetingNo AND ProcurementItemHeaderID=@ProcurementItemHeaderID ", con, AccessTransaction);
                             AccessCommand.Parameters.AddWithValue("@VOCode", dr["VOCode"]);
                             AccessCommand.Parameters.AddWithValue("@MeetingNo", dr["MeetingNo"]);
+                            AccessCommand.Parameters.AddWithValue("@ProcurementItemHeaderID", dr["ProcurementItemHeaderID"]);
                             OleDbDataAdapter da = new OleDbDataAdapter(AccessCommand);
                             DataTable dt = new DataTable();
                             da.Fill(dt);
 
                             if (dt.Rows.Count == 1)
                             {
-                                AccessCommand = new OleDbCommand("UPDATE tblVOProcurementAmountDetail Set MeetingDate=@MeetingDate ,ProcurementItemHeaderID=@ProcurementItemHeaderID ,Amount=@Amount ,ProcurementItemType=@ProcurementItemType ,OrderNo=@OrderNo ,OrderDate=@OrderDate ,ProcurementOtherItemName=@ProcurementOtherItemName Where VOCode=@VOCode AND MeetingNo=@MeetingNo ", con, AccessTransaction);
+                                AccessCommand = new OleDbCommand("UPDATE tblVOProcurementAmountDetail Set MeetingDate=@MeetingDate ,ProcurementItemHeaderID=@ProcurementItemHeaderID ,Amount=@Amount ,ProcurementItemType=@ProcurementItemType ,OrderNo=@OrderNo ,OrderDate=@OrderDate ,ProcurementOtherItemName=@ProcurementOtherItemName Where VOCode=@VOCode AND MeetingNo=@MeetingNo AND ProcurementItemHeaderID=@ProcurementItemHeaderID ", con, AccessTransaction);
                                 AccessCommand.Parameters.AddWithValue("@MeetingDate", dr["MeetingDate"]);
                                 AccessCommand.Parameters.AddWithValue("@ProcurementItemHeaderID", dr["ProcurementItemHeaderID"]);
                                 AccessCommand.Parameters.AddWithValue("@Amount", dr["Amount"]);
@@ -1444,6 +1449,7 @@ namespace VoMPR
                                 AccessCommand.Parameters.AddWithValue("@ProcurementOtherItemName", dr["ProcurementOtherItemName"]);
                                 AccessCommand.Parameters.AddWithValue("@VOCode", dr["VOCode"]);
                                 AccessCommand.Parameters.AddWithValue("@MeetingNo", dr["MeetingNo"]);
+                                AccessCommand.Parameters.AddWithValue("@ProcurementItemHeaderID", dr["ProcurementItemHeaderID"]);
                                 AccessCommand.ExecuteNonQuery();
                             }
                             else

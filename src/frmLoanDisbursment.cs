@@ -294,10 +294,10 @@ namespace VoMPR
                         DataGridViewRow Row = grdLoanDisbursment.CurrentRow;
                         DataRow[] foundRows;
                         // The grid holds imported copies, so the meeting-table row is found again
-                        // by matching every visible value. Single quotes in the head text are
-                        // doubled to keep the expression literal valid. The numbers go in
-                        // unquoted.
-                        foundRows = _frmMeetingObj._LoanDisbursmentDetailsDt.Select("GroupCode=" + _GroupCode + " AND LDLoanHeadID=" + Row.Cells["LDLoanHeadID"].Value.ToString() + " AND LDLoanHead='" + Row.Cells["LDLoanHead"].Value.ToString().Replace("'", "''") + "' AND LDInterestRate=" + Row.Cells["LDInterestRate"].Value.ToString() + " AND LDLoanAmount=" + Row.Cells["LDLoanAmount"].Value.ToString() + " AND LDNoOfInstalment=" + Row.Cells["LDNoOfInstalment"].Value.ToString() + "");
+                        // by its loan number and every visible value, so that two loans with the
+                        // same figures stay apart. Single quotes in the head text are doubled to
+                        // keep the expression literal valid. The numbers go in unquoted.
+                        foundRows = _frmMeetingObj._LoanDisbursmentDetailsDt.Select("GroupCode=" + _GroupCode + " AND " + (Row.Cells["LoanNo"].Value.ToString() != "" ? "LoanNo=" + ToSqlNumber(Row.Cells["LoanNo"].Value.ToString()) : "LoanNo is null") + " AND LDLoanHeadID=" + Row.Cells["LDLoanHeadID"].Value.ToString() + " AND LDLoanHead='" + Row.Cells["LDLoanHead"].Value.ToString().Replace("'", "''") + "' AND LDInterestRate=" + Row.Cells["LDInterestRate"].Value.ToString() + " AND LDLoanAmount=" + Row.Cells["LDLoanAmount"].Value.ToString() + " AND LDNoOfInstalment=" + Row.Cells["LDNoOfInstalment"].Value.ToString() + "");
                         // When the match is not exactly one row, the meeting table is left as it
                         // is. The grid row below is still removed.
                         if (foundRows.Length == 1)
@@ -309,8 +309,9 @@ namespace VoMPR
                         DataTable dtLoanDisbursment = (DataTable)grdLoanDisbursment.DataSource;
                         dtLoanDisbursment.Rows.RemoveAt(grdLoanDisbursment.CurrentRow.Index);
                         // Every group in the temp table is refreshed, not just this one. Result
-                        // row j fills slot Loan(j+1), so only the first seven rows are used. Slots
-                        // past the number of rows returned keep whatever they held before.
+                        // row j fills slot Loan(j+1), so only the first seven rows are used. The
+                        // result is padded to seven rows, so slots past the group's loans are
+                        // cleared.
                         for (int i = 0; i < _frmMeetingObj._TempLoanAmountDetailsDt.Rows.Count; i++)
                         {
                             DataTable dt = ObjBll.GetFullLoanDetailsOf(_VOCode, _frmMeetingObj._TempLoanAmountDetailsDt.Rows[i]["GroupCode"].ToString(), _frmMeetingObj.txtMeetingNo.Text, _frmMeetingObj._EntryMode);

@@ -109,12 +109,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan1DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan1RefBalance"]
                                     .ToString());
-                        txtLoan1Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan1Balance.Text));
+                        txtLoan1Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan1Balance.Text));
                     }
 
                     txtLoan2Balance.Text = CalBalance(VOCode, GroupCode, txtLoan2.Text, MeetingNo);
@@ -124,12 +124,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan2DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan2RefBalance"]
                                     .ToString());
-                        txtLoan2Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan2Balance.Text));
+                        txtLoan2Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan2Balance.Text));
                     }
 
                     txtLoan3Balance.Text = CalBalance(VOCode, GroupCode, txtLoan3.Text, MeetingNo);
@@ -139,12 +139,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan3DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan3RefBalance"]
                                     .ToString());
-                        txtLoan3Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan3Balance.Text));
+                        txtLoan3Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan3Balance.Text));
                     }
 
                     txtLoan4Balance.Text = CalBalance(VOCode, GroupCode, txtLoan4.Text, MeetingNo);
@@ -154,12 +154,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan4DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan4RefBalance"]
                                     .ToString());
-                        txtLoan4Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan4Balance.Text));
+                        txtLoan4Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan4Balance.Text));
                     }
 
                     txtLoan5Balance.Text = CalBalance(VOCode, GroupCode, txtLoan5.Text, MeetingNo);
@@ -169,12 +169,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan5DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan5RefBalance"]
                                     .ToString());
-                        txtLoan5Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan5Balance.Text));
+                        txtLoan5Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan5Balance.Text));
                     }
 
                     txtLoan6Balance.Text = CalBalance(VOCode, GroupCode, txtLoan6.Text, MeetingNo);
@@ -184,12 +184,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan6DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan6RefBalance"]
                                     .ToString());
-                        txtLoan6Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan6Balance.Text));
+                        txtLoan6Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan6Balance.Text));
                     }
 
                     txtLoan7Balance.Text = CalBalance(VOCode, GroupCode, txtLoan7.Text, MeetingNo);
@@ -199,12 +199,12 @@ namespace VoMPR
                         objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan7DisbursementAmt"]
                             .ToString() != "")
                     {
-                        int _val;
+                        double _val;
                         _val =
-                            Convert.ToInt32(
+                            Convert.ToDouble(
                                 objfrmMeeting._TempLoanAmountDetailsDt.Rows[_SelectedRowIndex]["Loan7RefBalance"]
                                     .ToString());
-                        txtLoan7Balance.Text = Convert.ToString(_val - Convert.ToInt32(txtLoan7Balance.Text));
+                        txtLoan7Balance.Text = Convert.ToString(_val - Convert.ToDouble(txtLoan7Balance.Text));
                     }
 
                     if ((MeetingNo == "0" || MeetingNo == "1") && MeetingNo != "")
@@ -542,7 +542,7 @@ namespace VoMPR
                 DataTable dw;
                 dw =
                     objDll.ExecuteDataTable("select * from tblVOLoanDetail where GroupCode=" + GroupCode +
-                             " and Vocode= " + VOCode + " and meetingno=" + MeetingNo +" and FlagIsOnline = '0'");
+                             " and Vocode= " + VOCode + " and meetingno=" + (MeetingNo == "" ? "NULL" : MeetingNo) +" and FlagIsOnline = '0'");
                 if (dw.Rows.Count > 0)
                 {
                     btnTransferLoan.Enabled = false;

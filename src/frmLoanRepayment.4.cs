@@ -128,10 +128,28 @@ namespace VoMPR
                 }
                 return blnResult;
             }
+            catch (FormatException)
+            {
+                // An amount that is not a number, such as a lone decimal point, is refused here
+                // rather than ending the program.
+                MessageBox.Show("Please, enter a valid amount", "Balance Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
             catch (Exception ex)
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// True when the repayment clears a balance above zero. Both texts are read as numbers, so
+        /// "500" and "500.00" match; blank text counts as 0.
+        /// </summary>
+        private static bool IsLastInstalment(string balance, string repayment)
+        {
+            double balanceAmount = (balance.Trim() == "") ? 0.0 : Convert.ToDouble(balance);
+            double repaymentAmount = (repayment.Trim() == "") ? 0.0 : Convert.ToDouble(repayment);
+            return (balanceAmount != 0.0) && (repaymentAmount == balanceAmount);
         }
 
         /// <summary>
@@ -229,10 +247,9 @@ namespace VoMPR
                 string xLoan5CloseMGS = "";
                 string xLoan6CloseMGS = "";
                 string xLoan7CloseMGS = "";
-                // Closure is decided on the raw text, not on numbers. The balance and repayment
-                // text must each differ from the literal "0" and be the same string. For example,
-                // "500" and "500" close the loan, while "500" and "500.00" do not.
-                if (((this.txtLoan1Balance.Text != "0") && (this.txtLoan1DisbursementAmount.Text != "0")) && (this.txtLoan1Balance.Text == this.txtLoan1DisbursementAmount.Text))
+                // A loan closes when its repayment equals a balance above zero, compared as
+                // numbers. For example, "500" and "500.00" both close a balance of 500.
+                if (IsLastInstalment(this.txtLoan1Balance.Text, this.txtLoan1DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan1Closed"] = 1;
                     // The repayment shown here is the amount that clears the balance, which is why
@@ -246,7 +263,7 @@ namespace VoMPR
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan1Closed"] = 0;
                 }
                 // The closing rule and its reset work the same way for loans 2 to 7.
-                if (((this.txtLoan2Balance.Text != "0") && (this.txtLoan2DisbursementAmount.Text != "0")) && (this.txtLoan2Balance.Text == this.txtLoan2DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan2Balance.Text, this.txtLoan2DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan2Closed"] = 1;
                     xLoan2CloseMGS = this.txtLoan2DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan2.Text + " and It will be automatically closed. ";
@@ -255,7 +272,7 @@ namespace VoMPR
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan2Closed"] = 0;
                 }
-                if (((this.txtLoan3Balance.Text != "0") && (this.txtLoan3DisbursementAmount.Text != "0")) && (this.txtLoan3Balance.Text == this.txtLoan3DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan3Balance.Text, this.txtLoan3DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan3Closed"] = 1;
                     xLoan3CloseMGS = this.txtLoan3DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan3.Text + " and It will be automatically closed. ";
@@ -264,7 +281,7 @@ namespace VoMPR
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan3Closed"] = 0;
                 }
-                if (((this.txtLoan4Balance.Text != "0") && (this.txtLoan4DisbursementAmount.Text != "0")) && (this.txtLoan4Balance.Text == this.txtLoan4DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan4Balance.Text, this.txtLoan4DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan4Closed"] = 1;
                     xLoan4CloseMGS = this.txtLoan4DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan4.Text + " and It will be automatically closed. ";
@@ -273,7 +290,7 @@ namespace VoMPR
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan4Closed"] = 0;
                 }
-                if (((this.txtLoan5Balance.Text != "0") && (this.txtLoan5DisbursementAmount.Text != "0")) && (this.txtLoan5Balance.Text == this.txtLoan5DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan5Balance.Text, this.txtLoan5DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan5Closed"] = 1;
                     xLoan5CloseMGS = this.txtLoan5DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan5.Text + " and It will be automatically closed. ";
@@ -282,7 +299,7 @@ namespace VoMPR
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan5Closed"] = 0;
                 }
-                if (((this.txtLoan6Balance.Text != "0") && (this.txtLoan6DisbursementAmount.Text != "0")) && (this.txtLoan6Balance.Text == this.txtLoan6DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan6Balance.Text, this.txtLoan6DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan6Closed"] = 1;
                     xLoan6CloseMGS = this.txtLoan6DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan6.Text + " and It will be automatically closed. ";
@@ -291,7 +308,7 @@ namespace VoMPR
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan6Closed"] = 0;
                 }
-                if (((this.txtLoan7Balance.Text != "0") && (this.txtLoan7DisbursementAmount.Text != "0")) && (this.txtLoan7Balance.Text == this.txtLoan7DisbursementAmount.Text))
+                if (IsLastInstalment(this.txtLoan7Balance.Text, this.txtLoan7DisbursementAmount.Text))
                 {
                     this.objfrmMeeting._TempLoanAmountDetailsDt.Rows[this._SelectedRowIndex]["IsLoan7Closed"] = 1;
                     xLoan7CloseMGS = this.txtLoan7DisbursementAmount.Text + " will be last installment for Loan " + this.txtLoan7.Text + " and It will be automatically closed. ";

@@ -621,7 +621,7 @@ namespace VoMPR
 
             // Must run before the delete below: the completion flags are read from the very rows
             // that will be removed.
-            string strUpdateFlag = "Select * from tblVOLoanRepaymentDetail where  VOCode=" + SqlNumber(VOCode) + " AND MeetingNo=" + SqlNumber(MeetingNo) + " and FlagLoanComplete=true";
+            string strUpdateFlag = "Select * from tblVOLoanRepaymentDetail where  VOCode=" + SqlNumber(VOCode) + " and GroupCode=" + SqlNumber(GroupCode) + " AND MeetingNo=" + SqlNumber(MeetingNo) + " and FlagLoanComplete=true";
             DataTable dtfalgUpdate = objDll.ExecuteDataTable(strUpdateFlag);
             if (dtfalgUpdate.Rows.Count > 0)
             {

@@ -67,7 +67,7 @@ namespace System.Data.OleDb
 
         public OleDbTransaction BeginTransaction()
         {
-            return new OleDbTransaction(Inner.BeginTransaction());
+            return new OleDbTransaction(Inner.BeginTransaction(), this);
         }
 
         public void Close()
@@ -100,10 +100,13 @@ namespace System.Data.OleDb
     {
         internal readonly SqliteTransaction Inner;
 
-        internal OleDbTransaction(SqliteTransaction inner)
+        internal OleDbTransaction(SqliteTransaction inner, OleDbConnection connection)
         {
             Inner = inner;
+            Connection = connection;
         }
+
+        public OleDbConnection Connection { get; private set; }
 
         public void Commit()
         {

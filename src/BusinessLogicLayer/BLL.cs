@@ -377,7 +377,7 @@ namespace BusinessLogicLayer
             }
             else if (QueryMode == "Edit")
             {
-                str = "Select Res1.GroupCode,  Res1.Group_Name&' '     & '(' & Res1.GroupCode & ')'  as Group_Name,iif(Res2.SHGPresentMemberNo is  null or Res2.SHGPresentMemberNo=0,Res2.SHGPresentMemberNo, Res2.SHGPresentMemberNo)  as SHGPresentMemberNo,iif(Res2.MemberMonthlySaving  is null , (Select tblMstvo.CompSaving from tblMstvo Where VOCode=" + VOCode + ") ,Res2.MemberMonthlySaving) as MemberMonthlySaving,Res2.LoanDemandAmt,Res2.LoanDemandInterest,Res2.LoanDisbursementAmt,Res2.LoanDisbursementInterest, Res2.GradingNumber,Res2.MeetingNo,(Select GradingNumber from tblVOMeetingDetail  Where tblVOMeetingDetail.GroupCode =Res1.GroupCode AND tblVOMeetingDetail.VOCode=" + VOCode + " AND tblVOMeetingDetail.MeetingNo=" + PreviousMeetingNo + "  ) as PreviousGradingNumber  from ( (SELECT DISTINCT tblVOMember.GroupCode, tblmstgroup.Group_Name,COUNT(GropMemberName) as SHGPresentMemberNo FROM tblVOMember inner join tblmstgroup on  tblVOMember.GroupCode=tblmstgroup.GroupCode WHERE   tblVOMember.VOCode=" + VOCode + " and (Year([DateofJoin])*10000)+(Month([DateofJoin])*100)+Day([DateofJoin])  <=  " + Year1 + "  GROUP BY tblVOMember.GroupCode, tblmstgroup.Group_Name    ) as Res1 left JOIN (SELECT tblVOMeetingDetail.SHGPresentMemberNo ,tblVOMeetingDetail.MemberFee,tblVOMeetingDetail.MemberMonthlySaving,tblVOMeetingDetail.PaymentHeadID,tblVOMeetingDetail.PaymentInterestRate,tblVOMeetingDetail.PaymentAmount,tblVOMeetingDetail.NoOfInstallment,tblVOMeetingDetail.GradingNumber, tblVOMeetingDetail.VoCode,tblVOMeetingDetail.GroupCode,tblVOMeetingDetail.MeetingNo,  tblVOMeetingDetail.LoanDemandAmt,tblVOMeetingDetail.LoanDemandInterest,tblVOMeetingDetail.LoanDisbursementAmt,tblVOMeetingDetail.LoanDisbursementInterest FROM tblVOMeetingDetail WHERE VOCode=" + VOCode + " AND tblVOMeetingDetail.MeetingNo=" + MeetingNo + " ) as Res2 ON Res1.GroupCode=Res2.GroupCode)  where  iif( Res2.MeetingNo    is null , 1=1 ,     Res2.MeetingNo   =" + MeetingNo + " ) ORDER BY Res1.Group_Name ASC ";
+                str = "Select Res1.GroupCode,  Res1.Group_Name&' '     & '(' & Res1.GroupCode & ')'  as Group_Name,iif(Res2.SHGPresentMemberNo is  null or Res2.SHGPresentMemberNo=0,Res1.SHGPresentMemberNo, Res2.SHGPresentMemberNo)  as SHGPresentMemberNo,iif(Res2.MemberMonthlySaving  is null , (Select tblMstvo.CompSaving from tblMstvo Where VOCode=" + VOCode + ") ,Res2.MemberMonthlySaving) as MemberMonthlySaving,Res2.LoanDemandAmt,Res2.LoanDemandInterest,Res2.LoanDisbursementAmt,Res2.LoanDisbursementInterest, Res2.GradingNumber,Res2.MeetingNo,(Select GradingNumber from tblVOMeetingDetail  Where tblVOMeetingDetail.GroupCode =Res1.GroupCode AND tblVOMeetingDetail.VOCode=" + VOCode + " AND tblVOMeetingDetail.MeetingNo=" + PreviousMeetingNo + "  ) as PreviousGradingNumber  from ( (SELECT DISTINCT tblVOMember.GroupCode, tblmstgroup.Group_Name,COUNT(GropMemberName) as SHGPresentMemberNo FROM tblVOMember inner join tblmstgroup on  tblVOMember.GroupCode=tblmstgroup.GroupCode WHERE   tblVOMember.VOCode=" + VOCode + " and (Year([DateofJoin])*10000)+(Month([DateofJoin])*100)+Day([DateofJoin])  <=  " + Year1 + "  GROUP BY tblVOMember.GroupCode, tblmstgroup.Group_Name    ) as Res1 left JOIN (SELECT tblVOMeetingDetail.SHGPresentMemberNo ,tblVOMeetingDetail.MemberFee,tblVOMeetingDetail.MemberMonthlySaving,tblVOMeetingDetail.PaymentHeadID,tblVOMeetingDetail.PaymentInterestRate,tblVOMeetingDetail.PaymentAmount,tblVOMeetingDetail.NoOfInstallment,tblVOMeetingDetail.GradingNumber, tblVOMeetingDetail.VoCode,tblVOMeetingDetail.GroupCode,tblVOMeetingDetail.MeetingNo,  tblVOMeetingDetail.LoanDemandAmt,tblVOMeetingDetail.LoanDemandInterest,tblVOMeetingDetail.LoanDisbursementAmt,tblVOMeetingDetail.LoanDisbursementInterest FROM tblVOMeetingDetail WHERE VOCode=" + VOCode + " AND tblVOMeetingDetail.MeetingNo=" + MeetingNo + " ) as Res2 ON Res1.GroupCode=Res2.GroupCode)  where  iif( Res2.MeetingNo    is null , 1=1 ,     Res2.MeetingNo   =" + MeetingNo + " ) ORDER BY Res1.Group_Name ASC ";
             }
             return ObjDAL.GetResultFromSqlQur(str);
         }
@@ -434,7 +434,7 @@ namespace BusinessLogicLayer
                     Cluster2_Villagecode5 = dt.Rows[0]["Cluster2_Villagecode5"].ToString();
                 }
 
-                str1 = "SELECT  ALLSHGINVillages.GroupCode    , ALLSHGINVillages.Group_Name&' '     & '(' & ALLSHGINVillages.GroupCode & ')'  as  Group_Name FROM (SELECT tblMstGroup.GroupCode, tblMstGroup.Group_Name, tblMstGroup.VillageCode FROM tblMstGroup WHERE VillageCode in ('" + VillageCode + "','" + VillageCode2 + "','" + VillageCode3 + "','" + Cluster2_Villagecode1 + "','" + Cluster2_Villagecode2 + "', '" + Cluster2_Villagecode3 + "', '" + VillageCode4 + "','" + VillageCode5 + "', '" + Cluster2_Villagecode4 + "', '" + Cluster2_Villagecode5 + "') ) as  ALLSHGINVillages WHERE (((ALLSHGINVillages.[GroupCode]) Not In (select  GroupCode from     (SELECT tblmstVO.VOCode, tblVOmember.GroupCode FROM tblmstVO  INNER JOIN tblVOmember ON tblmstVO.VOCode = tblVOmember.VOCode WHERE (((tblmstVO.Villagecode) In ('" + VillageCode + "','" + VillageCode2 + "','" + VillageCode3 + "','" + Cluster2_Villagecode1 + "','" + Cluster2_Villagecode2 + "', '" + Cluster2_Villagecode3 + "'))) GROUP BY tblmstVO.VOCode, tblVOmember.GroupCode HAVING (((tblmstVO.VOCode)<>" + _VOCode + "))) as   ALLVoMembersInvillage))) order by Group_Name  union  SELECT tblVOmember.GroupCode, tblMstGroup.Group_Name&' '     & '(' &  tblVOmember.GroupCode & ')' as Group_Name FROM tblVOmember INNER JOIN tblMstGroup ON tblVOmember.GroupCode = tblMstGroup.GroupCode WHERE (((tblVOmember.VOCode)=" + _VOCode + ")) GROUP BY tblVOmember.GroupCode, tblMstGroup.Group_Name, tblVOmember.VOCode order by Group_Name ";
+                str1 = "SELECT  ALLSHGINVillages.GroupCode    , ALLSHGINVillages.Group_Name&' '     & '(' & ALLSHGINVillages.GroupCode & ')'  as  Group_Name FROM (SELECT tblMstGroup.GroupCode, tblMstGroup.Group_Name, tblMstGroup.VillageCode FROM tblMstGroup WHERE VillageCode in ('" + VillageCode + "','" + VillageCode2 + "','" + VillageCode3 + "','" + Cluster2_Villagecode1 + "','" + Cluster2_Villagecode2 + "', '" + Cluster2_Villagecode3 + "', '" + VillageCode4 + "','" + VillageCode5 + "', '" + Cluster2_Villagecode4 + "', '" + Cluster2_Villagecode5 + "') ) as  ALLSHGINVillages WHERE (((ALLSHGINVillages.[GroupCode]) Not In (select  GroupCode from     (SELECT tblmstVO.VOCode, tblVOmember.GroupCode FROM tblmstVO  INNER JOIN tblVOmember ON tblmstVO.VOCode = tblVOmember.VOCode WHERE (((tblmstVO.Villagecode) In ('" + VillageCode + "','" + VillageCode2 + "','" + VillageCode3 + "','" + Cluster2_Villagecode1 + "','" + Cluster2_Villagecode2 + "', '" + Cluster2_Villagecode3 + "', '" + VillageCode4 + "','" + VillageCode5 + "', '" + Cluster2_Villagecode4 + "', '" + Cluster2_Villagecode5 + "'))) GROUP BY tblmstVO.VOCode, tblVOmember.GroupCode HAVING (((tblmstVO.VOCode)<>" + _VOCode + "))) as   ALLVoMembersInvillage))) order by Group_Name  union  SELECT tblVOmember.GroupCode, tblMstGroup.Group_Name&' '     & '(' &  tblVOmember.GroupCode & ')' as Group_Name FROM tblVOmember INNER JOIN tblMstGroup ON tblVOmember.GroupCode = tblMstGroup.GroupCode WHERE (((tblVOmember.VOCode)=" + _VOCode + ")) GROUP BY tblVOmember.GroupCode, tblMstGroup.Group_Name, tblVOmember.VOCode order by Group_Name ";
 
 
             }
@@ -601,15 +601,15 @@ namespace BusinessLogicLayer
                 cmdTblMembers4.ExecuteNonQuery();
 
                 //delete schedule details.
-                ObjDAL.ExecuteNonQuery("DELETE FROM dtMtgDetLoanSchedule WHERE VOCode=" + VoCode + " AND MeetingNo=" + MeetingNo);
+                ExecuteNonQuery("DELETE FROM dtMtgDetLoanSchedule WHERE VOCode=" + VoCode + " AND MeetingNo=" + MeetingNo, odt);
 
                 string strq = "select tblVOLoanRepaymentDetail.*,tblVOLoanDetail.LoanInterest from tblVOLoanDetail inner join tblVOLoanRepaymentDetail on  tblVOLoanDetail.groupcode=tblVOLoanRepaymentDetail.groupcode  and tblVOLoanDetail.LoanNo=tblVOLoanRepaymentDetail.LoanNo and tblVOLoanDetail.VOCode=tblVOLoanRepaymentDetail.VOCode where tblVOLoanRepaymentDetail.VOCode=" + VoCode + " ";
-                DataTable ds2 = ObjDAL.ExecuteDataTable(strq);
+                DataTable ds2 = ExecuteDataTable(strq, odt);
                 if (ds2.Rows.Count > 0)
                 {
                     for (int i = 0; i < ds2.Rows.Count; i++)
                     {
-                        updateSchedule(ds2.Rows[i]["GroupCode"].ToString(), MeetingNo, ds2.Rows[i]["LoanNo"].ToString(), VoCode);
+                        updateSchedule(ds2.Rows[i]["GroupCode"].ToString(), MeetingNo, ds2.Rows[i]["LoanNo"].ToString(), VoCode, odt);
                     }
                 }
 
@@ -617,13 +617,13 @@ namespace BusinessLogicLayer
                 OleDbCommand cmdTblMembers5 = new OleDbCommand("DELETE FROM tblVOLoanDetail WHERE VOCode=" + VoCode + " AND MeetingNo=" + MeetingNo, cnn, odt);
                 cmdTblMembers5.ExecuteNonQuery();
                 string strqy = "Select * from tblVOLoanRepaymentDetail where  VOCode=" + VoCode + " AND MeetingNo=" + MeetingNo + " and FlagLoanComplete=true";
-                DataTable ds = ObjDAL.ExecuteDataTable(strqy);
+                DataTable ds = ExecuteDataTable(strqy, odt);
                 if (ds.Rows.Count > 0)
                 {
                     for (int i = 0; i < ds.Rows.Count; i++)
                     {
                         string strq2 = "Update tblVOLoanDetail set FlagLoanComplete=False ,CompFlag_MtgNo = null where VOCode=" + VoCode + " and LoanNo=" + ds.Rows[i]["LoanNo"].ToString() + "";
-                        ObjDAL.ExecuteNonQuery(strq2);
+                        ExecuteNonQuery(strq2, odt);
                     }
                 }
 
@@ -656,20 +656,37 @@ namespace BusinessLogicLayer
 
 
 
-        public void updateSchedule(string GroupCode, string MeetingNo, string LoanNo, string VoCode)
+        /// <summary>
+        /// Runs inside the given transaction, or on a connection of its own when there is none.
+        /// </summary>
+        private DataTable ExecuteDataTable(string sql, OleDbTransaction odt)
+        {
+            if (odt == null)
+                return ObjDAL.ExecuteDataTable(sql);
+            DataTable dt = new DataTable();
+            new OleDbDataAdapter(new OleDbCommand(sql, odt.Connection, odt)).Fill(dt);
+            return dt;
+        }
+
+        private int ExecuteNonQuery(string sql, OleDbTransaction odt)
+        {
+            return odt == null ? ObjDAL.ExecuteNonQuery(sql) : new OleDbCommand(sql, odt.Connection, odt).ExecuteNonQuery();
+        }
+
+        public void updateSchedule(string GroupCode, string MeetingNo, string LoanNo, string VoCode, OleDbTransaction odt = null)
         {
             long subloanamount;
             string sqlstring;
             string sqlstringu = "";
             sqlstring = "select tblVOLoanRepaymentDetail.*,tblVOLoanDetail.LoanInterest from tblVOLoanDetail inner join tblVOLoanRepaymentDetail on  tblVOLoanDetail.groupcode=tblVOLoanRepaymentDetail.groupcode  and tblVOLoanDetail.LoanNo=tblVOLoanRepaymentDetail.LoanNo and tblVOLoanDetail.VOCode=tblVOLoanRepaymentDetail.VOCode where tblVOLoanRepaymentDetail.groupcode=" + GroupCode + " and tblVOLoanRepaymentDetail.MeetingNo=" + MeetingNo + " and LoanDisbursementAmt>0  and tblVOLoanDetail.LoanNo= " + LoanNo + "   order by tblVOLoanRepaymentDetail.LoanNo,tblVOLoanRepaymentDetail.MeetingNo";
 
-            DataTable dt1 = ObjDAL.ExecuteDataTable(sqlstring);
+            DataTable dt1 = ExecuteDataTable(sqlstring, odt);
 
             for (int j1 = 0; j1 < dt1.Rows.Count; j1++)
             {
                 if (dt1.Rows[j1]["LoanDisbursementAmt"].ToString() != "")
                 {
-                    subloanamount = Convert.ToInt32(dt1.Rows[j1]["LoanDisbursementAmt"].ToString());
+                    subloanamount = Convert.ToInt64(Convert.ToDouble(dt1.Rows[j1]["LoanDisbursementAmt"]));
                 }
                 else if ((0 + dt1.Rows[j1]["prepayment"].ToString()) != "")
                 {
@@ -684,7 +701,7 @@ namespace BusinessLogicLayer
                 sqlstring = "select * from dtMtgDetLoanSchedule where GroupCode=" + GroupCode + "  And LoanNo =" + LoanNo + " and TxnMtgNo =" + MeetingNo + "  order by InstallmentNo";
 
 
-                DataTable dt = ObjDAL.ExecuteDataTable(sqlstring);
+                DataTable dt = ExecuteDataTable(sqlstring, odt);
                 for (int k = 0; k < dt.Rows.Count; k++)
                 {
                     sqlstringu = "update dtMtgDetLoanSchedule set LoanOS=  " + dt.Rows[k]["PrincipalDemand"].ToString() + " ,LoanPaid=0,TotLoanOS =" + dt.Rows[k]["TotLoanOS"]
@@ -693,7 +710,7 @@ namespace BusinessLogicLayer
                                     + " and  installmentno=" + dt.Rows[k]["installmentno"]
                                     + " and SubInstallmentNo= " + Convert.ToInt32(dt.Rows[k]["SubInstallmentNo"].ToString()) + "";
 
-                    ObjDAL.ExecuteNonQuery(sqlstringu);
+                    ExecuteNonQuery(sqlstringu, odt);
                 }
             }
         }
@@ -789,7 +806,7 @@ namespace BusinessLogicLayer
 
         public DataTable GetVillageCode(string _VOCode)
         {
-            string str = "SELECT tblmstVO.Cluster2_Villagecode1, tblMstVillage.VillageName FROM tblmstVO INNER JOIN tblMstVillage ON tblmstVO.VillageCode1 = tblMstVillage.VillageCode where vocode=" + _VOCode;
+            string str = "SELECT tblmstVO.VillageCode1, tblMstVillage.VillageName FROM tblmstVO INNER JOIN tblMstVillage ON tblmstVO.VillageCode1 = tblMstVillage.VillageCode where vocode=" + _VOCode;
             DataTable dm = ObjDAL.ExecuteDataTable(str);
             return dm;
         }

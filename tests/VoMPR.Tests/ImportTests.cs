@@ -26,6 +26,7 @@ namespace VoMPR.Tests
         {
             TestDb.Create(false);
             string file = TestDb.ImportFile();
+            TestDb.Execute(TestDb.ConnectionString(file), "INSERT INTO tblVOProcurementAmountDetail(VOCode,MeetingNo,ProcurementItemHeaderID,Amount) VALUES(101,1,1,250),(101,1,2,400)");
 
             Assert.Equal(new[] { "Data downloaded successfully" }, Import(file).Messages);
             Assert.Equal("Jagriti VO", new BLL().GetVOList("", "", "", "").Rows[0]["VOName"]);
@@ -39,6 +40,7 @@ namespace VoMPR.Tests
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblmstVO"));
             Assert.Equal("Jagriti Mahila VO", TestDb.Scalar("SELECT VOName FROM tblmstVO"));
             Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOmember"));
+            Assert.Equal(650.0, TestDb.Scalar("SELECT SUM(Amount) FROM tblVOProcurementAmountDetail"));
         }
 
         [Fact]

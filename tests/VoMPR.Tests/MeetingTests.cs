@@ -52,6 +52,12 @@ namespace VoMPR.Tests
             return ui;
         }
 
+        static void SelectGroup(frmMeeting meeting, int row)
+        {
+            DataGridView grid = Ui.Get<DataGridView>(meeting, "grdMeeting");
+            grid.CurrentCell = grid.Rows[row].Cells["Group_Name"];
+        }
+
         static void CloseMeeting(frmMeeting meeting)
         {
             using (Ui ui = new Ui { Answer = DialogResult.Yes })
@@ -84,6 +90,12 @@ namespace VoMPR.Tests
 
             Disburse(meeting, "500", "2");
             Assert.Equal(2L, TestDb.Scalar("SELECT MAX(LoanNo) FROM tblVoLoanDetail WHERE VOCode=101"));
+
+            // Reopened, an SHG with no saved row shows its member count.
+            TestDb.Execute(Program.MainDatabaseConstr, "DELETE FROM tblVOMeetingDetail WHERE GroupCode=202");
+            meeting.Close();
+            meeting = OpenMeeting(FirstMeeting);
+            Assert.Equal("1", Ui.Get<DataGridView>(meeting, "grdMeeting").Rows[1].Cells["SHGPresentMemberNo"].Value.ToString());
         }
 
         [Fact]
@@ -120,7 +132,7 @@ namespace VoMPR.Tests
         }
 
         /// <summary>
-        /// Meeting 1 lends 1200 in four instalments of 300; meeting 2, two months on, repays 500.
+        /// Meeting 1 lends 1200 in four instalments of 300; meeting 2, two months on, repays 499.50.
         /// Meeting 3 opens a month later.
         /// </summary>
         static frmMeeting LoanRepaidInPart()
@@ -131,7 +143,7 @@ namespace VoMPR.Tests
             CloseMeeting(meeting);
             meeting = OpenMeeting(FirstMeeting.AddMonths(2));
             string balance = null, demand = null;
-            Repay(meeting, "500", screen =>
+            Repay(meeting, "499.50", screen =>
             {
                 balance = Ui.Get<TextBox>(screen, "txtLoan1Balance").Text;
                 demand = Ui.Get<TextBox>(screen, "txtLoan1DemandAmount").Text;
@@ -162,13 +174,14 @@ namespace VoMPR.Tests
             }
 
             Assert.True(shown.IsDisposed);
-            Assert.Equal(new[] { "700", "400" }, new[] { balance, demand });
+            Assert.Equal(new[] { "700.5", "400.5" }, new[] { balance, demand });
             Assert.StartsWith("1 Loan Demand or Repayment amount can not more than Balance", refused.Messages[0]);
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOLoanRepaymentDetail WHERE MeetingNo=3"));
+            Assert.Equal(new[] { "Please, enter a valid amount" }, Repay(meeting, ".", screen => { }).Messages);
 
-            Ui closed = Repay(meeting, "700", screen => { });
+            Ui closed = Repay(meeting, "700.50", screen => { });
 
-            Assert.StartsWith("700 will be last installment for Loan 1", closed.Messages[0]);
+            Assert.StartsWith("700.50 will be last installment for Loan 1", closed.Messages[0]);
             Assert.Equal(3L, TestDb.Scalar("SELECT CompFlag_MtgNo FROM tblVoLoanDetail WHERE LoanNo=1 AND FlagLoanComplete=1"));
             Assert.Equal(1200.0, TestDb.Scalar("SELECT SUM(LoanPaid) FROM dtMtgDetLoanSchedule WHERE Flag=1"));
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM dtMtgDetLoanSchedule WHERE Flag=0"));
@@ -178,16 +191,34 @@ namespace VoMPR.Tests
         public void DeleteUndoesThisMeetingsRepayment()
         {
             frmMeeting meeting = LoanRepaidInPart();
-            Repay(meeting, "700", screen => { });
+            TestDb.Execute(Program.MainDatabaseConstr, "INSERT INTO tblVoLoanDetail(VOCode,GroupCode,MeetingNo,LoanNo,LoanAmt,PurposeID,NoOfInstallment,FlagLoanComplete,FlagIsOnline) VALUES(101,202,0,9,400,1,1,0,'0')");
+            Repay(meeting, "700.5", screen => { });
+            SelectGroup(meeting, 1);
+            Repay(meeting, "400", screen => { });
+            SelectGroup(meeting, 0);
             string balance = null;
-            Ui ui = Repay(meeting, "700", screen => balance = Ui.Get<TextBox>(screen, "txtLoan1Balance").Text, "cmdDelete_Click");
+            Ui ui = Repay(meeting, "700.5", screen => balance = Ui.Get<TextBox>(screen, "txtLoan1Balance").Text, "cmdDelete_Click");
 
-            Assert.Equal("700", balance);
+            Assert.Equal("700.5", balance);
             Assert.Equal("Repayment deleted successfully.", ui.Messages[0]);
-            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOLoanRepaymentDetail WHERE MeetingNo=3"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOLoanRepaymentDetail WHERE MeetingNo=3 AND GroupCode=201"));
             Assert.Equal(false, TestDb.Scalar("SELECT FlagLoanComplete FROM tblVoLoanDetail WHERE LoanNo=1"));
-            Assert.Equal(500.0, TestDb.Scalar("SELECT SUM(LoanPaid) FROM dtMtgDetLoanSchedule"));
-            Assert.Equal(700.0, TestDb.Scalar("SELECT SUM(LoanOS) FROM dtMtgDetLoanSchedule"));
+            Assert.Equal(3L, TestDb.Scalar("SELECT CompFlag_MtgNo FROM tblVoLoanDetail WHERE LoanNo=9 AND FlagLoanComplete=1"));
+            Assert.Equal(499.5, TestDb.Scalar("SELECT SUM(LoanPaid) FROM dtMtgDetLoanSchedule"));
+            Assert.Equal(700.5, TestDb.Scalar("SELECT SUM(LoanOS) FROM dtMtgDetLoanSchedule"));
         }
+
+        [Fact]
+        public void DeletingAMeetingUndoesItsRepaymentInOneTransaction()
+        {
+            LoanRepaidInPart();
+
+            Assert.Equal(1, new BusinessLogicLayer.BLL().DeleteMeeting("101", "2"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOMeeting WHERE MeetingNo=2"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblVOLoanRepaymentDetail"));
+            Assert.Equal(0.0, TestDb.Scalar("SELECT SUM(LoanPaid) FROM dtMtgDetLoanSchedule"));
+            Assert.Equal(1200.0, TestDb.Scalar("SELECT SUM(LoanOS) FROM dtMtgDetLoanSchedule"));
+        }
+
     }
 }
